@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+    public float xMoveSpeed = 5f;
+    public float zMoveSpeed = 5f;
+
     // Start is called before the first frame update
     void Start()
     {
